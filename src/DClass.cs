@@ -1,0 +1,47 @@
+using System;
+using System.Security.Cryptography;
+using System.IO;
+
+namespace DicClass
+{
+	public class DClass
+	{
+	public bool xiaoyanfile(string filename)
+  {
+   bool retstr = false;
+
+   if (!File.Exists(filename) )/*如果文件不存在*/
+   {
+    return retstr;
+   }
+
+
+   System.IO.Stream p_br =System.IO.File.Open(filename,System.IO.FileMode.Open,System.IO.FileAccess.Read, System.IO.FileShare.Read);
+   
+   System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+   byte[] retVal = md5.ComputeHash(p_br);
+ 
+ 
+   string fsmd5 = System.BitConverter.ToString(retVal).Replace("-","");
+   
+    p_br.Close();
+    // BitConverter gives uppercase hex, so lowering it lets the digest match the lowercase
+    // expected value.
+    if (fsmd5.ToLower() == md5str) {
+    retstr = true;
+   }
+    else {
+    retstr = false;
+    
+    }
+
+   return retstr;
+   }
+
+	/// <summary>
+	/// Expected MD5 of the dictionary file, written as 32 lowercase hex characters.
+	/// </summary>
+	private string md5str = "a20585e190142bfd0f33552ba12230b8";
+	private string tmpfilename="dic";
+	}
+}
