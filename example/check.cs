@@ -1,0 +1,2 @@
+#:project ../src
+Console.WriteLine(new DicClass.DClass().xiaoyanfile(args[0]));
