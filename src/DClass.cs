@@ -16,9 +16,9 @@ namespace DicClass
    }
 
 
-   System.IO.Stream p_br =System.IO.File.Open(filename,System.IO.FileMode.Open,System.IO.FileAccess.Read, System.IO.FileShare.Read);
+   using System.IO.Stream p_br =System.IO.File.Open(filename,System.IO.FileMode.Open,System.IO.FileAccess.Read, System.IO.FileShare.Read);
    
-   System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+   using System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
    byte[] retVal = md5.ComputeHash(p_br);
  
  
