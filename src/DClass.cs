@@ -16,15 +16,15 @@ namespace DicClass
    }
 
 
-   using System.IO.Stream p_br =System.IO.File.Open(filename,System.IO.FileMode.Open,System.IO.FileAccess.Read, System.IO.FileShare.Read);
+   using System.IO.Stream stream =System.IO.File.Open(filename,System.IO.FileMode.Open,System.IO.FileAccess.Read, System.IO.FileShare.Read);
    
    using System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-   byte[] retVal = md5.ComputeHash(p_br);
+   byte[] retVal = md5.ComputeHash(stream);
  
  
    string fsmd5 = System.BitConverter.ToString(retVal).Replace("-","");
    
-    p_br.Close();
+    stream.Close();
     // BitConverter gives uppercase hex, so lowering it lets the digest match the lowercase
     // expected value.
     if (fsmd5.ToLower() == md5str) {
