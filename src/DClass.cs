@@ -8,11 +8,11 @@ namespace DicClass
 	{
 	public bool xiaoyanfile(string filename)
   {
-   bool retstr = false;
+   bool result = false;
 
    if (!File.Exists(filename) )/*如果文件不存在*/
    {
-    return retstr;
+    return result;
    }
 
 
@@ -28,14 +28,14 @@ namespace DicClass
     // BitConverter gives uppercase hex, so lowering it lets the digest match the lowercase
     // expected value.
     if (fsmd5.ToLower() == md5str) {
-    retstr = true;
+    result = true;
    }
     else {
-    retstr = false;
+    result = false;
     
     }
 
-   return retstr;
+   return result;
    }
 
 	/// <summary>
